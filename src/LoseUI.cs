@@ -1,8 +1,6 @@
 using UnityEngine;
 using SA.Common.Pattern;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using UnityEngine.Analytics;
 
 public class LoseUI : MonoBehaviour
 {
@@ -18,7 +16,7 @@ public class LoseUI : MonoBehaviour
 
         if (PLayerInfo.MODE != 1)
         {
-            // Each level past the first adds 5000, so score 1200 on Level 3 gives 21200.
+            // Each level past the first adds 5000, so score 1200 on Level 3 gives 11200.
             playerScore = PLayerInfo.Info.Score + (PLayerInfo.MapPlayer.Level - 1) * 5000;
         }
         else
